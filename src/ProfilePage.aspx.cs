@@ -1,0 +1,24 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Linq;
+using System.Web.Security;
+
+public partial class ProfilePage : System.Web.UI.Page
+{
+   
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        PetService service = new PetService();
+        var apps = service.GetAppointments(23);
+        RepeaterFutureAppointments.DataSource = from a in apps where a.start > DateTime.Now select a;
+        RepeaterFutureAppointments.DataBind();
+        RepeaterPastAppointments.DataSource = from a in apps where a.start < DateTime.Now select a;
+        RepeaterPastAppointments.DataBind();
+    }
+}
