@@ -1,0 +1,4 @@
+public partial class Channel {
+    
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+}

@@ -1,0 +1,8 @@
+using System;
+
+[Serializable]
+public class LatLong
+{
+    public double latitude;
+    public double longitude;
+}

@@ -1,0 +1,38 @@
+-- Database schema of MyPetAppointments (SQL Server)
+CREATE TABLE Accounts (
+	id INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	email NVARCHAR(200) NOT NULL,
+	password NVARCHAR(100) NOT NULL,
+	firstname NVARCHAR(100) NULL,
+	lastname NVARCHAR(100) NULL,
+	provider BIT NOT NULL DEFAULT 0,
+	activated BIT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE Professionals (
+	id INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	firstname NVARCHAR(100) NULL,
+	lastname NVARCHAR(100) NULL,
+	address NVARCHAR(400) NULL,
+	image VARBINARY(MAX) NULL,
+	specialsimage VARBINARY(MAX) NULL
+);
+
+CREATE TABLE Practices (
+	id INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	name NVARCHAR(200) NOT NULL,
+	image VARBINARY(MAX) NULL
+);
+
+CREATE TABLE Appointments (
+	id INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	accountid INT NOT NULL,
+	practiceid INT NOT NULL,
+	start DATETIME NOT NULL
+);
+
+CREATE TABLE AppointmentReasons (
+	id INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	appointmentid INT NOT NULL,
+	reason NVARCHAR(200) NOT NULL
+);
