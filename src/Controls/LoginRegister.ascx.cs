@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Net.Configuration;
 using System.Net.Mail;
 using System.Web;
+using System.Web.Configuration;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -56,7 +58,12 @@ public partial class Controls_LoginRegister : System.Web.UI.UserControl
         {
             message.Subject = "Activate your MyPetAppointments account";
             message.Body = "Welcome to MyPetAppointments! Open this link to activate your account:\r\n" + link;
-            new SmtpClient().Send(message);
+            // the pickup directory of web.config (Mono's SmtpClient reads only the network settings there)
+            SmtpSection smtp = (SmtpSection)WebConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            SmtpClient client = new SmtpClient();
+            client.DeliveryMethod = smtp.DeliveryMethod;
+            client.PickupDirectoryLocation = Server.MapPath(smtp.SpecifiedPickupDirectory.PickupDirectoryLocation);
+            client.Send(message);
         }
         LiteralMsg.Text = "Thank you for registering. Please open the link in the e-mail we sent you to activate your account.";
     }

@@ -1,0 +1,23 @@
+using Xunit;
+
+// GoogleMapDirections.aspx: the route from the visitor's address to the professional's, geocoded by the stand-in.
+public class DirectionsTests
+{
+    [Fact]
+    public async Task Directions_WritesTheCoordinatesOfBothAddresses()
+    {
+        int id = Database.Execute("INSERT INTO Professionals(firstname, address) VALUES ('Bob', '1 Infinite Loop, Cupertino, CA')");
+        string html = await new Browser().Get($"GoogleMapDirections.aspx?id={id}&Location=" + Uri.EscapeDataString(" 350 Fifth Avenue, New York, NY "));
+        Assert.Contains("var from = ['40.7484405', '-73.9856644'];", html);
+        Assert.Contains("origin: \"40.7484405, -73.9856644\"", html);
+        Assert.Contains("destination: \"37.3318598, -122.0302485\"", html);
+        Assert.Contains("<div id=\"map_canvas\"", html);
+    }
+
+    [Fact]
+    public async Task Directions_WithoutIdOrLocation_SendsAnEmptyBody()
+    {
+        Assert.Equal("", await new Browser().Get("GoogleMapDirections.aspx?id=1"));
+        Assert.Equal("", await new Browser().Get("GoogleMapDirections.aspx?Location=" + Uri.EscapeDataString("350 Fifth Avenue, New York, NY")));
+    }
+}

@@ -1,0 +1,41 @@
+using Xunit;
+
+// Profile.aspx lists account 23's appointments, split by their start time.
+public class ProfileTests
+{
+    static string Section(string html, string from, string to) => html.Substring(html.IndexOf(from), html.IndexOf(to) - html.IndexOf(from));
+
+    [Fact]
+    public async Task Profile_ListsFutureAndPastAppointments()
+    {
+        Database.Execute("DELETE FROM Appointments WHERE accountid = 23");
+        int practice = Database.Execute("INSERT INTO Practices(name) VALUES ('Happy Paws')");
+        int other = Database.Execute("INSERT INTO Practices(name) VALUES ('Vet Corner')");
+        int checkup = Database.Execute("INSERT INTO Appointments(accountid, practiceid, start) VALUES (23, @p0, @p1)", practice, DateTime.Now.AddDays(3).ToString("yyyy-MM-dd 10:30:00"));
+        Database.Execute("INSERT INTO AppointmentReasons(appointmentid, reason) VALUES (@p0, 'Vaccination'), (@p0, 'Checkup')", checkup);
+        Database.Execute("INSERT INTO Appointments(accountid, practiceid, start) VALUES (23, @p0, @p1)", other, DateTime.Now.AddDays(9).ToString("yyyy-MM-dd 09:00:00"));
+        int past = Database.Execute("INSERT INTO Appointments(accountid, practiceid, start) VALUES (23, @p0, '2020-02-03 15:00:00')", practice);
+        Database.Execute("INSERT INTO AppointmentReasons(appointmentid, reason) VALUES (@p0, 'Dental cleaning')", past);
+
+        string html = await new Browser().Get("Profile.aspx");
+        string future = Section(html, "Future Appointments:", "Past Appointments:");
+        string pastList = Section(html, "Past Appointments:", "id=\"tabs-4\"");
+        Assert.Matches("<td>Happy Paws at \\S+ 10:30:00 for Vaccination, Checkup</td>", future);
+        Assert.Matches("<td>Vet Corner at \\S+ 09:00:00 for </td>", future);
+        Assert.Contains("<td>Happy Paws at 02/03/2020 15:00:00 for Dental cleaning</td>", pastList);
+        Assert.DoesNotContain("Dental", future);
+        Assert.DoesNotContain("No appointments", html);
+        Database.Execute("DELETE FROM Appointments WHERE accountid = 23");
+    }
+
+    [Fact]
+    public async Task Profile_WithoutAppointments_ShowsNoAppointmentsTwice()
+    {
+        Database.Execute("DELETE FROM Appointments WHERE accountid = 23");
+        Database.Execute("INSERT INTO Appointments(accountid, practiceid, start) VALUES (24, 1, '2031-01-01 10:00:00')");
+        string html = await new Browser().Get("Profile.aspx");
+        Assert.Contains("No appointments", Section(html, "Future Appointments:", "Past Appointments:"));
+        Assert.Contains("No appointments", Section(html, "Past Appointments:", "id=\"tabs-4\""));
+        Assert.DoesNotContain(" at ", Section(html, "Future Appointments:", "id=\"tabs-4\""));
+    }
+}
