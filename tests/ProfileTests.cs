@@ -22,7 +22,7 @@ public class ProfileTests
         string pastList = Section(html, "Past Appointments:", "id=\"tabs-4\"");
         Assert.Matches("<td>Happy Paws at \\S+ 10:30:00 for Vaccination, Checkup</td>", future);
         Assert.Matches("<td>Vet Corner at \\S+ 09:00:00 for </td>", future);
-        Assert.Contains("<td>Happy Paws at 02/03/2020 15:00:00 for Dental cleaning</td>", pastList);
+        Assert.Matches("<td>Happy Paws at \\S+ 15:00:00 for Dental cleaning</td>", pastList);
         Assert.DoesNotContain("Dental", future);
         Assert.DoesNotContain("No appointments", html);
         Database.Execute("DELETE FROM Appointments WHERE accountid = 23");

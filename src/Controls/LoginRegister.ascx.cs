@@ -10,14 +10,17 @@ using System.Web.UI.WebControls;
 
 public partial class Controls_LoginRegister : System.Web.UI.UserControl
 {
+    private bool FieldsEntered()
+    {
+        if (emailTxt.Text.Trim() != "" && passwordTxt.Text != "") return true;
+        LiteralMsg.Text = "Please enter your e-mail and password.";
+        return false;
+    }
+
     protected void loginBtn_Click(object sender, EventArgs e)
     {
+        if (!FieldsEntered()) return;
         string email = emailTxt.Text.Trim();
-        if (email == "" || passwordTxt.Text == "")
-        {
-            LiteralMsg.Text = "Please enter your e-mail and password.";
-            return;
-        }
         using (PetDataContext db = new PetDataContext())
         {
             Account account = db.Accounts.FirstOrDefault(a => a.email == email);
@@ -39,12 +42,8 @@ public partial class Controls_LoginRegister : System.Web.UI.UserControl
 
     protected void registerBtn_Click(object sender, EventArgs e)
     {
+        if (!FieldsEntered()) return;
         string email = emailTxt.Text.Trim();
-        if (email == "" || passwordTxt.Text == "")
-        {
-            LiteralMsg.Text = "Please enter your e-mail and password.";
-            return;
-        }
         Account account = new Account { email = email, password = passwordTxt.Text };
         using (PetDataContext db = new PetDataContext())
         {
