@@ -4,6 +4,7 @@ using System.Data.Linq;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Web;
 
 public class AppointmentDetails
@@ -52,27 +53,27 @@ public class PetService
 
     public byte[] GetProfessionalImage(int professionalID, bool smallImage)
     {
-        return Resize(ProfessionalImages(professionalID).Select(p => p.image), smallImage, SmallImageSize);
+        return Resize(StoredProfessionalImage(professionalID, p => p.image), smallImage, SmallImageSize);
     }
 
     public byte[] GetProfessionalThumbnailImage(int professionalID, bool thumbnailImage)
     {
-        return Resize(ProfessionalImages(professionalID).Select(p => p.image), thumbnailImage, ThumbnailImageSize);
+        return Resize(StoredProfessionalImage(professionalID, p => p.image), thumbnailImage, ThumbnailImageSize);
     }
 
     public byte[] GetSpecialsImage(int professionalID, bool smallImage)
     {
-        return Resize(ProfessionalImages(professionalID).Select(p => p.specialsimage), smallImage, SmallImageSize);
+        return Resize(StoredProfessionalImage(professionalID, p => p.specialsimage), smallImage, SmallImageSize);
     }
 
     public byte[] GetPracticeImage(int practiceID, bool smallImage, HttpContext context)
     {
-        return Resize(PracticeImages(practiceID), smallImage, SmallImageSize);
+        return Resize(StoredPracticeImage(practiceID), smallImage, SmallImageSize);
     }
 
     public byte[] GetPracticeThumbnailImage(int practiceID, bool thumbnailImage, HttpContext context)
     {
-        return Resize(PracticeImages(practiceID), thumbnailImage, ThumbnailImageSize);
+        return Resize(StoredPracticeImage(practiceID), thumbnailImage, ThumbnailImageSize);
     }
 
     public LatLong GetAddressLocation(string address)
@@ -80,26 +81,25 @@ public class PetService
         return Geocode.GetLocation(address);
     }
 
-    private static IEnumerable<Professional> ProfessionalImages(int professionalID)
+    private static Binary StoredProfessionalImage(int professionalID, Expression<Func<Professional, Binary>> column)
     {
         using (PetDataContext db = new PetDataContext())
         {
-            return db.Professionals.Where(p => p.id == professionalID).ToList();
+            return db.Professionals.Where(p => p.id == professionalID).Select(column).FirstOrDefault();
         }
     }
 
-    private static IEnumerable<Binary> PracticeImages(int practiceID)
+    private static Binary StoredPracticeImage(int practiceID)
     {
         using (PetDataContext db = new PetDataContext())
         {
-            return db.Practices.Where(p => p.id == practiceID).Select(p => p.image).ToList();
+            return db.Practices.Where(p => p.id == practiceID).Select(p => p.image).FirstOrDefault();
         }
     }
 
     // the stored image, or made smaller with ImageHelper; null where there is none
-    private static byte[] Resize(IEnumerable<Binary> images, bool resize, int size)
+    private static byte[] Resize(Binary image, bool resize, int size)
     {
-        Binary image = images.FirstOrDefault();
         if (image == null) return null;
         if (!resize) return image.ToArray();
         using (Image original = Image.FromStream(new MemoryStream(image.ToArray())))
