@@ -5,7 +5,7 @@ namespace ASP {
     /// professionalimage_aspx class.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class professionalimage_aspx : global::Controls_ProfessionalImage, System.Web.IHttpHandler {
+    public class professionalimage_aspx : global::Controls_ProfessionalImage, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool __initialized;
         

@@ -7,6 +7,7 @@ public class ImageTests
     {
         var b = new Browser();
         byte[] body = await b.GetBytes(path);
+        b.Response.EnsureSuccessStatusCode();
         return (b.Response.Content.Headers.ContentType.MediaType, Images.Decode(body));
     }
 
@@ -39,7 +40,8 @@ public class ImageTests
     public async Task MissingImage_SendsNoImage()
     {
         int id = Database.Execute("INSERT INTO Professionals(firstname) VALUES ('Bob')");
-        foreach (string path in new[] { $"ProfessionalImage.aspx?ProfessionalID={id}&SmallImage=true", $"SpecialsImage.aspx?ProfessionalID={id}", $"PracticeImage.aspx?PracticeID={id + 100000}" })
+        // without an id the pages look in the session, which holds no image here
+        foreach (string path in new[] { $"ProfessionalImage.aspx?ProfessionalID={id}&SmallImage=true", $"SpecialsImage.aspx?ProfessionalID={id}", $"PracticeImage.aspx?PracticeID={id + 100000}", "ProfessionalImage.aspx", "PracticeImage.aspx", "SpecialsImage.aspx" })
         {
             var (type, image) = await Fetch(path);
             Assert.Equal("text/html", type);

@@ -17,7 +17,7 @@ namespace ASP {
     /// Auto-generated class.
     /// </remarks>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class practiceimage_aspx : global::PracticeImage, System.Web.IHttpHandler {
+    public class practiceimage_aspx : global::PracticeImage, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         private static bool __initialized;
         private static object __stringResource;
         private static object @__fileDependencies;
