@@ -62,8 +62,12 @@ public class SpecialsImage : System.Web.UI.Page, System.Web.SessionState.IRequir
             }
             if ((this.Session[key] != null)) {
                 byte[] b = ((byte[])(this.Session[key]));
-                System.Drawing.Image image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(b));
-                System.Data.Linq.Binary newb = ImageHelper.BitmapToBlob(ImageHelper.ResizeBitmap(image, 55, 55));
+                System.Data.Linq.Binary newb;
+                using (System.IO.MemoryStream stream = new System.IO.MemoryStream(b))
+                using (System.Drawing.Image image = System.Drawing.Image.FromStream(stream))
+                using (System.Drawing.Bitmap small = ImageHelper.ResizeBitmap(image, 55, 55)) {
+                    newb = ImageHelper.BitmapToBlob(small);
+                }
                 @Session[SmallImgkey] = newb;
                 this.Response.ContentType = "image/jpeg";
                 this.Response.OutputStream.Write(newb.ToArray(), 0, newb.Length);

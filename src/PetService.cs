@@ -102,9 +102,11 @@ public class PetService
     {
         if (image == null) return null;
         if (!resize) return image.ToArray();
-        using (Image original = Image.FromStream(new MemoryStream(image.ToArray())))
+        using (MemoryStream stream = new MemoryStream(image.ToArray()))
+        using (Image original = Image.FromStream(stream))
+        using (Bitmap small = ImageHelper.ResizeBitmap(original, size, size))
         {
-            return ImageHelper.BitmapToBlob(ImageHelper.ResizeBitmap(original, size, size)).ToArray();
+            return ImageHelper.BitmapToBlob(small).ToArray();
         }
     }
 }

@@ -60,8 +60,13 @@ public partial class PracticeImage : System.Web.UI.Page
                 return;
             }
             byte[] image = (byte[])Session[key];
-            System.Drawing.Image img = System.Drawing.Image.FromStream(new MemoryStream(image));
-            Binary resizedBy = ImageHelper.BitmapToBlob(ImageHelper.ResizeBitmap(img, 55, 55));
+            Binary resizedBy;
+            using (MemoryStream stream = new MemoryStream(image))
+            using (System.Drawing.Image img = System.Drawing.Image.FromStream(stream))
+            using (Bitmap small = ImageHelper.ResizeBitmap(img, 55, 55))
+            {
+                resizedBy = ImageHelper.BitmapToBlob(small);
+            }
             Session[resizedkey] = resizedBy;
 
             Response.ContentType = "image/jpeg";

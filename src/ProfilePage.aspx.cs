@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -15,7 +16,7 @@ public partial class ProfilePage : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         PetService service = new PetService();
-        var apps = service.GetAppointments(23);
+        var apps = service.isLogged(Context) ? service.GetAppointments(int.Parse(Session["petlog"].ToString())) : new List<AppointmentDetails>();
         RepeaterFutureAppointments.DataSource = from a in apps where a.start > DateTime.Now select a;
         RepeaterFutureAppointments.DataBind();
         RepeaterPastAppointments.DataSource = from a in apps where a.start < DateTime.Now select a;

@@ -20,4 +20,17 @@ public class DirectionsTests
         Assert.Equal("", await new Browser().Get("GoogleMapDirections.aspx?id=1"));
         Assert.Equal("", await new Browser().Get("GoogleMapDirections.aspx?Location=" + Uri.EscapeDataString("350 Fifth Avenue, New York, NY")));
     }
+
+    [Fact]
+    public async Task Directions_WithoutAProfessionalOrALocation_SendsAnEmptyBody()
+    {
+        int id = Database.Execute("INSERT INTO Professionals(firstname, address) VALUES ('Bob', '1 Infinite Loop, Cupertino, CA')");
+        string newYork = "&Location=" + Uri.EscapeDataString("350 Fifth Avenue, New York, NY");
+        foreach (string query in new[] { $"id={id + 1000}" + newYork, "id=abc" + newYork, $"id={id}&Location=Nowhere" })
+        {
+            var b = new Browser();
+            Assert.Equal("", await b.Get("GoogleMapDirections.aspx?" + query));
+            b.Response.EnsureSuccessStatusCode();
+        }
+    }
 }

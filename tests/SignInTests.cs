@@ -11,7 +11,7 @@ public class SignInTests
     static bool ShowsSignIn(string html) => html.Contains("id=\"ctl00_ImgSignin\"");
     static bool ShowsSignedIn(string html) => html.Contains("name=\"ctl00$LinkLogout\"") && html.Contains("class=\"userprofile\"");
 
-    static async Task<Browser> SignIn(string page, string email, string password)
+    public static async Task<Browser> SignIn(string page, string email, string password)
     {
         var b = new Browser();
         await b.Get(page);
@@ -121,6 +121,18 @@ public class SignInTests
         string link = Regex.Match(mail, @"http://127\.0\.0\.1:8080/Activate\.aspx\?id=\d+&hash=[0-9a-f]{32}").Value;
         Assert.Contains("Your account has been activated!", await new Browser().Get(link));
         Assert.True(ShowsSignedIn((await SignIn("/", email, "secret")).Html));
+    }
+
+    [Fact]
+    public async Task Registration_WithTheEmailOfAnAccount_IsRefused()
+    {
+        string email = Database.UniqueEmail();
+        Database.Account(email, "secret");
+        var b = new Browser();
+        await b.Get("/");
+        await b.Post(("emailTxt", email), ("passwordTxt", "other"), ("registerBtn", "Register"));
+        Assert.Contains("An account with this e-mail already exists.", b.Html);
+        Assert.Equal(1L, Database.Scalar("SELECT COUNT(*) FROM Accounts WHERE email = @p0", email));
     }
 
     [Fact]

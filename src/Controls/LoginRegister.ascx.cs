@@ -47,6 +47,11 @@ public partial class Controls_LoginRegister : System.Web.UI.UserControl
         Account account = new Account { email = email, password = passwordTxt.Text };
         using (PetDataContext db = new PetDataContext())
         {
+            if (db.Accounts.Any(a => a.email == email))
+            {
+                LiteralMsg.Text = "An account with this e-mail already exists.";
+                return;
+            }
             db.Accounts.InsertOnSubmit(account);
             db.SubmitChanges();
         }

@@ -20,7 +20,7 @@ using System.Web.Routing;
 
 namespace ASP {
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class profile_aspx : global::ProfilePage, global::System.Web.IHttpHandler {
+    public class profile_aspx : global::ProfilePage, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
         
         private static bool @__initialized;
         

@@ -20,9 +20,11 @@ public class Activate : System.Web.UI.Page {
     
     protected string HashString(string Value)
     {
-		MD5CryptoServiceProvider x = new MD5CryptoServiceProvider();
 		byte[] bs = System.Text.Encoding.ASCII.GetBytes(Value);
-		bs = x.ComputeHash(bs);
+		using (MD5CryptoServiceProvider x = new MD5CryptoServiceProvider())
+		{
+			bs = x.ComputeHash(bs);
+		}
 		System.Text.StringBuilder s = new System.Text.StringBuilder();
 		foreach (byte b in bs)
 		{

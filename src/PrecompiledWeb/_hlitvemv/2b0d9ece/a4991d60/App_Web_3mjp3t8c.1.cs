@@ -57,9 +57,14 @@ public class Controls_ProfessionalImage : System.Web.UI.Page {
 				this.Response.OutputStream.Write(bytes.ToArray(), 0, bytes.Length);
 			} else if (Session[berichtSessionName] != null) {
 				byte[] bytes = (byte[])Session[berichtSessionName];
-				System.Drawing.Image origineleBitMap = System.Drawing.Image.FromStream(new System.IO.MemoryStream(bytes));
+				System.Data.Linq.Binary kleinPlaatjeBytes;
+				using (System.IO.MemoryStream stream = new System.IO.MemoryStream(bytes))
+				using (System.Drawing.Image origineleBitMap = System.Drawing.Image.FromStream(stream))
 				// kleines plaatje maken
-				System.Data.Linq.Binary kleinPlaatjeBytes = ImageHelper.BitmapToBlob(ImageHelper.ResizeBitmap(origineleBitMap, 55, 55));
+				using (System.Drawing.Bitmap kleinPlaatje = ImageHelper.ResizeBitmap(origineleBitMap, 55, 55))
+				{
+					kleinPlaatjeBytes = ImageHelper.BitmapToBlob(kleinPlaatje);
+				}
 				// opslaan in sessie
 				Session[sessionName] = kleinPlaatjeBytes;
 				Response.ContentType = "image/jpeg";

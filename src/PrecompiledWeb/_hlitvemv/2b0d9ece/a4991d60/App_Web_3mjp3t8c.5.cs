@@ -56,10 +56,19 @@ public class GoogleMapDirections : System.Web.UI.Page {
             using (PetDataContext db = new PetDataContext())
             {
                 Professional professional = db.Professionals.Where(p => p.id == professionalID).FirstOrDefault();
+                if (professional == null)
+                {
+                    Response.End();
+                    return;
+                }
 
                 this.ToLocation = new Geocode().GetProfessionalLocation(professional.id);
                 this.FromLocation = new PetService().GetAddressLocation(Request.QueryString["Location"].ToString().Trim());
             }
+        }
+        if (this.ToLocation == null || this.FromLocation == null)
+        {
+            Response.End();
         }
     }
 }
