@@ -15,18 +15,11 @@ public class DirectionsTests
     }
 
     [Fact]
-    public async Task Directions_WithoutIdOrLocation_SendsAnEmptyBody()
-    {
-        Assert.Equal("", await new Browser().Get("GoogleMapDirections.aspx?id=1"));
-        Assert.Equal("", await new Browser().Get("GoogleMapDirections.aspx?Location=" + Uri.EscapeDataString("350 Fifth Avenue, New York, NY")));
-    }
-
-    [Fact]
     public async Task Directions_WithoutAProfessionalOrALocation_SendsAnEmptyBody()
     {
         int id = Database.Execute("INSERT INTO Professionals(firstname, address) VALUES ('Bob', '1 Infinite Loop, Cupertino, CA')");
         string newYork = "&Location=" + Uri.EscapeDataString("350 Fifth Avenue, New York, NY");
-        foreach (string query in new[] { $"id={id + 1000}" + newYork, "id=abc" + newYork, $"id={id}&Location=Nowhere" })
+        foreach (string query in new[] { "id=1", newYork.Substring(1), $"id={id + 1000}" + newYork, "id=abc" + newYork, $"id={id}&Location=Nowhere" })
         {
             var b = new Browser();
             Assert.Equal("", await b.Get("GoogleMapDirections.aspx?" + query));
