@@ -23,7 +23,7 @@ public class Main : System.Web.UI.MasterPage
     {
         new PetService().isLogged(Context);
 
-        bool cat = Session["petlog"] != null;
+        bool logged = Session["petlog"] != null;
         if (Session["petlog"] != null)
         {
             int accountid = int.Parse(Session["petlog"].ToString());
@@ -40,16 +40,16 @@ public class Main : System.Web.UI.MasterPage
                 }
 
                 if (account != null && account.provider == true)
-                    cat = false;
+                    logged = false;
             }
         }
 
-        ImgSignin.Visible = !cat;
-        UserProfile.Visible = LinkLogout.Visible = cat;
+        ImgSignin.Visible = !logged;
+        UserProfile.Visible = LinkLogout.Visible = logged;
 
-        if (cat && !IsPostBack)
+        if (logged && !IsPostBack)
         {
-             ((Controls_UserProfile)UserProfile).ProfessionalID = int.Parse(Session["petlog"].ToString());
+            UserProfile.ProfessionalID = int.Parse(Session["petlog"].ToString());
             
         }
     }
@@ -64,19 +64,19 @@ public class Main : System.Web.UI.MasterPage
     protected override void OnPreRender(EventArgs e)
     {
 
-        bool cat = Session["petlog"] != null;
+        bool logged = Session["petlog"] != null;
         if (Session["petlog"] != null)
         {
             int accountid = int.Parse(Session["petlog"].ToString());
             using (PetDataContext dc = new PetDataContext())
             {
                 var account = dc.Accounts.First(a => a.id == accountid);
-                if (account.provider == true) cat = false;
+                if (account.provider == true) logged = false;
             }
         }
 
-        ImgSignin.Visible = !cat;
-        UserProfile.Visible = LinkLogout.Visible = cat;
+        ImgSignin.Visible = !logged;
+        UserProfile.Visible = LinkLogout.Visible = logged;
 
         base.OnPreRender(e);
     
