@@ -16,7 +16,7 @@ public class AppointmentDetails
 
 public class PetService
 {
-    private const int SmallImageSize = 55;
+    public const int SmallImageSize = 55;
     private const int ThumbnailImageSize = 100;
 
     // signed in: the account id is in Session["petlog"]; put it back from the forms ticket when the session lost it

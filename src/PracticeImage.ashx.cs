@@ -63,7 +63,7 @@ public partial class PracticeImage : System.Web.UI.Page
             Binary resizedBy;
             using (MemoryStream stream = new MemoryStream(image))
             using (System.Drawing.Image img = System.Drawing.Image.FromStream(stream))
-            using (Bitmap small = ImageHelper.ResizeBitmap(img, 55, 55))
+            using (Bitmap small = ImageHelper.ResizeBitmap(img, PetService.SmallImageSize, PetService.SmallImageSize))
             {
                 resizedBy = ImageHelper.BitmapToBlob(small);
             }
@@ -84,12 +84,9 @@ public partial class PracticeImage : System.Web.UI.Page
                 else img = new PetService().GetPracticeImage(PracticeID, SmallImage,Context);
 
                 if (img==null) return;
-                Binary imb = null;
-                imb = (Binary)img;
-                Cache[key] = imb.ToArray();
+                Cache[key] = img;
             }
-            byte[] bytes = null;
-            bytes = (byte[])Cache[key];
+            byte[] bytes = (byte[])Cache[key];
             Response.ContentType = "image/png";
             Response.OutputStream.Write(bytes, 0, bytes.Length);
         }

@@ -61,7 +61,7 @@ public class Controls_ProfessionalImage : System.Web.UI.Page {
 				using (System.IO.MemoryStream stream = new System.IO.MemoryStream(bytes))
 				using (System.Drawing.Image origineleBitMap = System.Drawing.Image.FromStream(stream))
 				// kleines plaatje maken
-				using (System.Drawing.Bitmap kleinPlaatje = ImageHelper.ResizeBitmap(origineleBitMap, 55, 55))
+				using (System.Drawing.Bitmap kleinPlaatje = ImageHelper.ResizeBitmap(origineleBitMap, PetService.SmallImageSize, PetService.SmallImageSize))
 				{
 					kleinPlaatjeBytes = ImageHelper.BitmapToBlob(kleinPlaatje);
 				}
@@ -94,13 +94,10 @@ public class Controls_ProfessionalImage : System.Web.UI.Page {
 					// no image found
 					if (imageArr == null)
 						return;
-					System.Data.Linq.Binary bin = null;
-					bin = ((System.Data.Linq.Binary)imageArr);
-					Cache[cacheName] = bin.ToArray();
+					Cache[cacheName] = imageArr;
 				}
 				
-				byte[] outputarr = null;
-				outputarr = ((byte[])Cache[cacheName]);
+				byte[] outputarr = (byte[])Cache[cacheName];
 				
 				this.Response.ContentType = "image/jpeg";
 				this.Response.OutputStream.Write(outputarr, 0, outputarr.Length);

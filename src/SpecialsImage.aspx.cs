@@ -65,10 +65,10 @@ public class SpecialsImage : System.Web.UI.Page, System.Web.SessionState.IRequir
                 System.Data.Linq.Binary newb;
                 using (System.IO.MemoryStream stream = new System.IO.MemoryStream(b))
                 using (System.Drawing.Image image = System.Drawing.Image.FromStream(stream))
-                using (System.Drawing.Bitmap small = ImageHelper.ResizeBitmap(image, 55, 55)) {
+                using (System.Drawing.Bitmap small = ImageHelper.ResizeBitmap(image, PetService.SmallImageSize, PetService.SmallImageSize)) {
                     newb = ImageHelper.BitmapToBlob(small);
                 }
-                @Session[SmallImgkey] = newb;
+                this.Session[SmallImgkey] = newb;
                 this.Response.ContentType = "image/jpeg";
                 this.Response.OutputStream.Write(newb.ToArray(), 0, newb.Length);
             }
@@ -82,17 +82,14 @@ public class SpecialsImage : System.Web.UI.Page, System.Web.SessionState.IRequir
             if ((mimageByte == null)) {
                 return;
             }
-            System.Data.Linq.Binary mImage = null;
-            mImage = ((System.Data.Linq.Binary)(mimageByte));
-            this.Cache[string.Concat("Specialsimage_", this.ProfessionalID, "_", this.SmallImage)] = mImage.ToArray();
+            this.Cache[cacheKey] = mimageByte;
         }
         finally {
             if ((_db != null)) {
                 ((System.IDisposable)(_db)).Dispose();
             }
         }
-        byte[] cachedImage = null;
-        cachedImage = ((byte[])(this.Cache[cacheKey]));
+        byte[] cachedImage = ((byte[])(this.Cache[cacheKey]));
         this.Response.ContentType = "image/jpeg";
         this.Response.OutputStream.Write(cachedImage, 0, cachedImage.Length);
     }
