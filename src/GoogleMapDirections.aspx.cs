@@ -63,7 +63,7 @@ public class GoogleMapDirections : System.Web.UI.Page {
                 }
 
                 this.ToLocation = new Geocode().GetProfessionalLocation(professional.id);
-                this.FromLocation = new PetService().GetAddressLocation(Request.QueryString["Location"].ToString().Trim());
+                this.FromLocation = new PetService().GetAddressLocation(Request.QueryString["Location"].Trim());
             }
         }
         if (this.ToLocation == null || this.FromLocation == null)
