@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Linq;
-using System.Web.Security;
 
 public partial class ProfilePage : System.Web.UI.Page
 {
